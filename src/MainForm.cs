@@ -16,9 +16,6 @@ namespace BitmapEffects
 		Bitmap b;
 		void OtevřítToolStripMenuItemClick(object sender, EventArgs e)
 		{
-			// The effects stay disabled until a picture has loaded. If the user cancels or the
-			// load fails, they stay disabled even though the previous picture is still displayed.
-			efektyMenu.Enabled = false;
 			try {
 				OpenFileDialog o = new OpenFileDialog();
 				if (o.ShowDialog() == DialogResult.OK) {
@@ -51,7 +48,7 @@ namespace BitmapEffects
 			BitmapData data =  b.LockBits(new Rectangle(0,0,b.Width,b.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 			int* pc;
 				for (int y = 0; y < b.Height; y++) {
-					pc = (int*)((int)(data.Scan0) +
+					pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						Color c = Color.FromArgb(*pc);
@@ -71,7 +68,7 @@ namespace BitmapEffects
 			BitmapData data =  b.LockBits(new Rectangle(0,0,b.Width,b.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 			int* pc;
 				for (int y = 0; y < b.Height; y++) {
-					pc = (int*)((int)(data.Scan0) +
+					pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						Color c = Color.FromArgb(*pc);
@@ -96,7 +93,7 @@ namespace BitmapEffects
 			BitmapData data =  b.LockBits(new Rectangle(0,0,b.Width,b.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 			int* pc;
 				for (int y = 0; y < b.Height; y++) {
-					pc = (int*)((int)(data.Scan0) +
+					pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						Color c = Color.FromArgb(*pc);
@@ -133,7 +130,7 @@ namespace BitmapEffects
 			Random g = new Random();
 			int modifr = 80;
 			for (int y = 0; y < b.Height; y++) {
-					int* pc = (int*)((int)(data.Scan0) +
+					int* pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						Color c = Color.FromArgb(*pc);
@@ -173,7 +170,7 @@ namespace BitmapEffects
 			BitmapData data =  b.LockBits(new Rectangle(0,0,b.Width,b.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
 			int* pc;
 				for (int y = 0; y < b.Height; y++) {
-					pc = (int*)((int)(data.Scan0) +
+					pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						Color c = Color.FromArgb(*pc);
@@ -201,6 +198,9 @@ namespace BitmapEffects
 		
 		void StupňůToolStripMenuItemClick(object sender, EventArgs e)
 		{
+			// libgdiplus mishandles RotateFlip on a bitmap that has been drawn, so a fresh copy
+			// is rotated.
+			b = (Bitmap)b.Clone();
 			Image i = b;
 			// RotateFlip changes the bitmap in place. The display is refreshed because width and
 			// height swap for 90 and 270.
@@ -210,6 +210,7 @@ namespace BitmapEffects
 		
 		void StupňůToolStripMenuItem1Click(object sender, EventArgs e)
 		{
+			b = (Bitmap)b.Clone();
 			Image i = b;
 			i.RotateFlip(RotateFlipType.Rotate180FlipX);
 			ZobrazObrazek();
@@ -217,6 +218,7 @@ namespace BitmapEffects
 		
 		void StupňůToolStripMenuItem2Click(object sender, EventArgs e)
 		{
+			b = (Bitmap)b.Clone();
 			Image i = b;
 			i.RotateFlip(RotateFlipType.Rotate270FlipX);
 			ZobrazObrazek();
@@ -224,6 +226,7 @@ namespace BitmapEffects
 		
 		void ObráceníToolStripMenuItemClick(object sender, EventArgs e)
 		{
+			b = (Bitmap)b.Clone();
 			Image i = b;
 			i.RotateFlip(RotateFlipType.RotateNoneFlipX);
 			ZobrazObrazek();
@@ -235,7 +238,7 @@ namespace BitmapEffects
 			Random g = new Random();
 			int modifr = 10;
 			for (int y = 0; y < b.Height; y++) {
-					int* pc = (int*)((int)(data.Scan0) +
+					int* pc = (int*)((long)(data.Scan0) +
 						y * data.Stride);  
 					for (int x = 0; x < b.Width; x++) {
 						// Each pixel is copied to a random spot up to 10 pixels away, clamped to
@@ -244,7 +247,7 @@ namespace BitmapEffects
 						int x2=Math.Max(Math.Min(b.Width-1, g.Next(-modifr, modifr)+x),0);
 						int y2=Math.Max(Math.Min(b.Height-1, g.Next(-modifr, modifr)+y),0);
 						// Each pixel takes 4 bytes, hence x2 * 4.
-						int* pc2=(int*) ((int)(data.Scan0) +
+						int* pc2=(int*) ((long)(data.Scan0) +
 						y2 * data.Stride+x2*4);  
 						Color c=Color.FromArgb(*pc);
 						*pc2=c.ToArgb();
