@@ -21,7 +21,10 @@ namespace BitmapEffects
 				if (o.ShowDialog() == DialogResult.OK) {
 					// Image.FromFile keeps the file locked for as long as the bitmap is alive, and
 					// a file it cannot decode throws, which the catch turns into a message.
-					b = (Bitmap)Image.FromFile(o.FileName);
+					Bitmap novy = (Bitmap)Image.FromFile(o.FileName);
+					if (b != null)
+						b.Dispose();
+					b = novy;
 				}
 				else {
 					return;
@@ -204,7 +207,7 @@ namespace BitmapEffects
 			Image i = b;
 			// RotateFlip changes the bitmap in place. The display is refreshed because width and
 			// height swap for 90 and 270.
-			i.RotateFlip(RotateFlipType.Rotate90FlipX);
+			i.RotateFlip(RotateFlipType.Rotate90FlipNone);
 			ZobrazObrazek();
 		}
 		
@@ -212,7 +215,7 @@ namespace BitmapEffects
 		{
 			b = (Bitmap)b.Clone();
 			Image i = b;
-			i.RotateFlip(RotateFlipType.Rotate180FlipX);
+			i.RotateFlip(RotateFlipType.Rotate180FlipNone);
 			ZobrazObrazek();
 		}
 		
@@ -220,7 +223,7 @@ namespace BitmapEffects
 		{
 			b = (Bitmap)b.Clone();
 			Image i = b;
-			i.RotateFlip(RotateFlipType.Rotate270FlipX);
+			i.RotateFlip(RotateFlipType.Rotate270FlipNone);
 			ZobrazObrazek();
 		}
 		

@@ -85,9 +85,9 @@ namespace BitmapEffects.Tests
 		}
 		
 		[Theory]
-		[InlineData("stupňůToolStripMenuItem", RotateFlipType.Rotate90FlipX)]
-		[InlineData("stupňůToolStripMenuItem1", RotateFlipType.Rotate180FlipX)]
-		[InlineData("stupňůToolStripMenuItem2", RotateFlipType.Rotate270FlipX)]
+		[InlineData("stupňůToolStripMenuItem", RotateFlipType.Rotate90FlipNone)]
+		[InlineData("stupňůToolStripMenuItem1", RotateFlipType.Rotate180FlipNone)]
+		[InlineData("stupňůToolStripMenuItem2", RotateFlipType.Rotate270FlipNone)]
 		[InlineData("obráceníToolStripMenuItem", RotateFlipType.RotateNoneFlipX)]
 		public void PootoceniDavaRotateFlip(string polozka, RotateFlipType typ)
 		{
