@@ -36,11 +36,11 @@ namespace BitmapEffects
 			this.SedaSkala = new System.Windows.Forms.ToolStripMenuItem();
 			this.sepiaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.invertováníBarevToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.šumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.rozmazáníToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.barevnýŠumToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.úpravaVelikostiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.nastaveníJasuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.pixelaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.pootočeníToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.stupňůToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.stupňůToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.stupňůToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
@@ -91,11 +91,11 @@ namespace BitmapEffects
 									this.SedaSkala,
 									this.sepiaMenuItem,
 									this.invertováníBarevToolStripMenuItem,
-									this.šumToolStripMenuItem,
+									this.rozmazáníToolStripMenuItem,
 									this.barevnýŠumToolStripMenuItem,
 									this.úpravaVelikostiToolStripMenuItem,
 									this.nastaveníJasuToolStripMenuItem,
-									this.pixelaceToolStripMenuItem});
+									this.pootočeníToolStripMenuItem});
 			this.efektyMenu.Enabled = false;
 			this.efektyMenu.Name = "efektyMenu";
 			this.efektyMenu.Size = new System.Drawing.Size(50, 20);
@@ -122,12 +122,12 @@ namespace BitmapEffects
 			this.invertováníBarevToolStripMenuItem.Text = "Invertování barev";
 			this.invertováníBarevToolStripMenuItem.Click += new System.EventHandler(this.InvertováníBarevToolStripMenuItemClick);
 			// 
-			// šumToolStripMenuItem
+			// rozmazáníToolStripMenuItem
 			// 
-			this.šumToolStripMenuItem.Name = "šumToolStripMenuItem";
-			this.šumToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-			this.šumToolStripMenuItem.Text = "Rozmazání";
-			this.šumToolStripMenuItem.Click += new System.EventHandler(this.Rozmazani);
+			this.rozmazáníToolStripMenuItem.Name = "rozmazáníToolStripMenuItem";
+			this.rozmazáníToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+			this.rozmazáníToolStripMenuItem.Text = "Rozmazání";
+			this.rozmazáníToolStripMenuItem.Click += new System.EventHandler(this.Rozmazani);
 			// 
 			// barevnýŠumToolStripMenuItem
 			// 
@@ -150,16 +150,16 @@ namespace BitmapEffects
 			this.nastaveníJasuToolStripMenuItem.Text = "Nastavení jasu";
 			this.nastaveníJasuToolStripMenuItem.Click += new System.EventHandler(this.NastaveníJasuToolStripMenuItemClick);
 			// 
-			// pixelaceToolStripMenuItem
+			// pootočeníToolStripMenuItem
 			// 
-			this.pixelaceToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.pootočeníToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
 									this.stupňůToolStripMenuItem,
 									this.stupňůToolStripMenuItem1,
 									this.stupňůToolStripMenuItem2,
 									this.obráceníToolStripMenuItem});
-			this.pixelaceToolStripMenuItem.Name = "pixelaceToolStripMenuItem";
-			this.pixelaceToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
-			this.pixelaceToolStripMenuItem.Text = "Pootočení";
+			this.pootočeníToolStripMenuItem.Name = "pootočeníToolStripMenuItem";
+			this.pootočeníToolStripMenuItem.Size = new System.Drawing.Size(172, 22);
+			this.pootočeníToolStripMenuItem.Text = "Pootočení";
 			// 
 			// stupňůToolStripMenuItem
 			// 
@@ -230,12 +230,12 @@ namespace BitmapEffects
 		private System.Windows.Forms.ToolStripMenuItem stupňůToolStripMenuItem2;
 		private System.Windows.Forms.ToolStripMenuItem stupňůToolStripMenuItem1;
 		private System.Windows.Forms.ToolStripMenuItem stupňůToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem pixelaceToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem pootočeníToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem nastaveníJasuToolStripMenuItem;
 		private System.Windows.Forms.Label label1;
 		private System.Windows.Forms.ToolStripMenuItem úpravaVelikostiToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem barevnýŠumToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem šumToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem rozmazáníToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem sepiaMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem SedaSkala;
 		private System.Windows.Forms.ToolStripMenuItem efektyMenu;

@@ -209,7 +209,7 @@ namespace BitmapEffects.Tests
 				for (int x = 10; x < 20; x++)
 					b.SetPixel(x, y, Color.Blue);
 			using (MainForm f = Okno(b)) {
-				Klik(f, "šumToolStripMenuItem");
+				Klik(f, "rozmazáníToolStripMenuItem");
 				Assert.Equal(new Size(20, 20), f.Obrazek.Size);
 				for (int y = 0; y < 20; y++)
 					for (int x = 0; x < 20; x++)
