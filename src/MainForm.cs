@@ -204,34 +204,30 @@ namespace BitmapEffects
 			// libgdiplus mishandles RotateFlip on a bitmap that has been drawn, so a fresh copy
 			// is rotated.
 			b = (Bitmap)b.Clone();
-			Image i = b;
 			// RotateFlip changes the bitmap in place. The display is refreshed because width and
 			// height swap for 90 and 270.
-			i.RotateFlip(RotateFlipType.Rotate90FlipNone);
+			b.RotateFlip(RotateFlipType.Rotate90FlipNone);
 			ZobrazObrazek();
 		}
 		
 		void StupňůToolStripMenuItem1Click(object sender, EventArgs e)
 		{
 			b = (Bitmap)b.Clone();
-			Image i = b;
-			i.RotateFlip(RotateFlipType.Rotate180FlipNone);
+			b.RotateFlip(RotateFlipType.Rotate180FlipNone);
 			ZobrazObrazek();
 		}
 		
 		void StupňůToolStripMenuItem2Click(object sender, EventArgs e)
 		{
 			b = (Bitmap)b.Clone();
-			Image i = b;
-			i.RotateFlip(RotateFlipType.Rotate270FlipNone);
+			b.RotateFlip(RotateFlipType.Rotate270FlipNone);
 			ZobrazObrazek();
 		}
 		
 		void ObráceníToolStripMenuItemClick(object sender, EventArgs e)
 		{
 			b = (Bitmap)b.Clone();
-			Image i = b;
-			i.RotateFlip(RotateFlipType.RotateNoneFlipX);
+			b.RotateFlip(RotateFlipType.RotateNoneFlipX);
 			ZobrazObrazek();
 		}
 		
