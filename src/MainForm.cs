@@ -141,8 +141,8 @@ namespace BitmapEffects
 						// then clamped to 0..255.
 						int r=Math.Max(Math.Min(255,g.Next(-modifr,modifr)+c.R),0);
 						int gr=Math.Max(Math.Min(255, g.Next(-modifr,modifr)+c.G),0);
-						int b=Math.Max(Math.Min(255, g.Next(-modifr,modifr)+c.B),0);
-						Color c2 = Color.FromArgb(r, gr, b);
+						int bl=Math.Max(Math.Min(255, g.Next(-modifr,modifr)+c.B),0);
+						Color c2 = Color.FromArgb(r, gr, bl);
 						*pc = c2.ToArgb();
 						pc++;
 				}
@@ -179,8 +179,8 @@ namespace BitmapEffects
 						Color c = Color.FromArgb(*pc);
 						int r=Math.Min(Math.Max(0, c.R + n), 255);
 						int g=Math.Min(Math.Max(0, c.G + n), 255);
-						int b=Math.Min(Math.Max(0, c.B + n), 255);
-						Color c2 = Color.FromArgb(r, g, b);
+						int bl=Math.Min(Math.Max(0, c.B + n), 255);
+						Color c2 = Color.FromArgb(r, g, bl);
 						*pc = c2.ToArgb();
 						pc++;
 					}
